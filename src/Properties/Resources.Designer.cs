@@ -9,7 +9,6 @@
 
 namespace ObreRel.Properties
 {
-    using System;
     using System.Drawing;
     using System.Resources;
 
@@ -21,7 +20,7 @@ namespace ObreRel.Properties
         {
             get
             {
-                if (ReferenceEquals(resourceMan, null))
+                if (resourceMan == null)
                 {
                     resourceMan = new ResourceManager("ObreRel.Properties.Resources", typeof(Resources).Assembly);
                 }
