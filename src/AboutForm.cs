@@ -41,10 +41,8 @@ namespace ObreRel
             InitializeComponent();
 
             this.Text = "About...";
-            AssemblyTitleAttribute assemblyTitle = (AssemblyTitleAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyTitleAttribute), false)[0];
             AssemblyProductAttribute assemblyProduct = (AssemblyProductAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyProductAttribute), false)[0];
             AssemblyCopyrightAttribute assemblyCopyright = (AssemblyCopyrightAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyCopyrightAttribute), false)[0];
-            AssemblyCompanyAttribute assemblyCompany = (AssemblyCompanyAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyCompanyAttribute), false)[0];
             AssemblyDescriptionAttribute assemblyDescription = (AssemblyDescriptionAttribute)Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false)[0];
             Version version = Assembly.GetExecutingAssembly().GetName().Version;
             string StageOfDevelopment = Properties.Resources.StageOfDevelopment;
