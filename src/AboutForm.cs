@@ -58,7 +58,7 @@ namespace ObreRel
             {
                 this.aboutVersionLabel.Text = "Version: " + version.ToString().Substring(0, version.ToString().LastIndexOf("."));
             }
-            this.aboutCopyrightLabel.Text = assemblyCopyright.Copyright.ToString();
+            this.aboutCopyrightLabel.Text = assemblyCopyright.Copyright;
             this.aboutURLLinkLabel.Text = "https://www.camera-vendor.example";
             this.aboutURLLinkLabel.Links.Add(0, this.aboutURLLinkLabel.Text.Length, "https://www.camera-vendor.example");
             this.aboutURLLinkLabel.LinkBehavior = LinkBehavior.NeverUnderline;
