@@ -24,7 +24,7 @@ namespace ObreRel
         private Label aboutCopyrightLabel;
         private Label aboutDescriptionLabel2;
         private LinkLabel aboutURLLinkLabel;
-        private PictureBox pictureBox1;
+        private PictureBox aboutObreRelPictureBox;
         private Label aboutRightsLabel;
         private Label aboutProtectionLabel1;
         private Label aboutProtectionLabel2;
@@ -215,7 +215,7 @@ namespace ObreRel
             this.aboutCopyrightLabel = new Label();
             this.aboutDescriptionLabel2 = new Label();
             this.aboutURLLinkLabel = new LinkLabel();
-            this.pictureBox1 = new PictureBox();
+            this.aboutObreRelPictureBox = new PictureBox();
             this.aboutRightsLabel = new Label();
             this.aboutProtectionLabel1 = new Label();
             this.aboutProtectionLabel2 = new Label();
@@ -225,7 +225,7 @@ namespace ObreRel
             this.aboutProtectionLabel6 = new Label();
             this.hiddenLabel = new Label();
             ((ISupportInitialize)this.aboutCamerasPictureBox).BeginInit();
-            ((ISupportInitialize)this.pictureBox1).BeginInit();
+            ((ISupportInitialize)this.aboutObreRelPictureBox).BeginInit();
             base.SuspendLayout();
             this.aboutCamerasPictureBox.Image = (Image)resources.GetObject("aboutCamerasPictureBox.Image");
             this.aboutCamerasPictureBox.Location = new Point(11, 0x4a);
@@ -293,12 +293,12 @@ namespace ObreRel
             this.aboutURLLinkLabel.TabStop = true;
             this.aboutURLLinkLabel.Text = "aboutURLLinkLabel";
             this.aboutURLLinkLabel.LinkClicked += new LinkLabelLinkClickedEventHandler(this.AboutURLLinkLabel_LinkClicked);
-            this.pictureBox1.Image = Properties.Resources.About_ObreRel;
-            this.pictureBox1.Location = new Point(0x31, 13);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0x30, 0x30);
-            this.pictureBox1.TabIndex = 9;
-            this.pictureBox1.TabStop = false;
+            this.aboutObreRelPictureBox.Image = Properties.Resources.About_ObreRel;
+            this.aboutObreRelPictureBox.Location = new Point(0x31, 13);
+            this.aboutObreRelPictureBox.Name = "aboutObreRelPictureBox";
+            this.aboutObreRelPictureBox.Size = new Size(0x30, 0x30);
+            this.aboutObreRelPictureBox.TabIndex = 9;
+            this.aboutObreRelPictureBox.TabStop = false;
             this.aboutRightsLabel.AutoSize = true;
             this.aboutRightsLabel.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.aboutRightsLabel.Location = new Point(0x8f, 0x65);
@@ -367,7 +367,7 @@ namespace ObreRel
             base.Controls.Add(this.aboutProtectionLabel2);
             base.Controls.Add(this.aboutProtectionLabel1);
             base.Controls.Add(this.aboutRightsLabel);
-            base.Controls.Add(this.pictureBox1);
+            base.Controls.Add(this.aboutObreRelPictureBox);
             base.Controls.Add(this.aboutVersionLabel);
             base.Controls.Add(this.aboutDescriptionLabel1);
             base.Controls.Add(this.aboutProcessNameLabel);
@@ -385,7 +385,7 @@ namespace ObreRel
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "AboutForm";
             ((ISupportInitialize)this.aboutCamerasPictureBox).EndInit();
-            ((ISupportInitialize)this.pictureBox1).EndInit();
+            ((ISupportInitialize)this.aboutObreRelPictureBox).EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();
         }

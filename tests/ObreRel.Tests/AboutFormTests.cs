@@ -21,7 +21,7 @@ namespace ObreRel.Tests
                 Assert.Equal("Version: 0.9.0 Beta", form.Controls["aboutVersionLabel"].Text);
                 Assert.Equal("Copyright © 2026 Camera Vendor", form.Controls["aboutCopyrightLabel"].Text);
                 Assert.Equal("https://www.camera-vendor.example", form.Controls["aboutURLLinkLabel"].Text);
-                Assert.Equal(new Size(48, 48), ((PictureBox)form.Controls["pictureBox1"]).Image.Size);
+                Assert.Equal(new Size(48, 48), ((PictureBox)form.Controls["aboutObreRelPictureBox"]).Image.Size);
                 Assert.Equal(new Size(125, 150), ((PictureBox)form.Controls["aboutCamerasPictureBox"]).Image.Size);
                 string info = form.Controls["aboutInfoTextBox"].Text;
                 Assert.StartsWith("Please note that this is a pre-release version of this application", info);
